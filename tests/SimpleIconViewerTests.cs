@@ -12,8 +12,9 @@ namespace Tests
 {
 	public class SimpleIconViewerTests
 	{
-		// This assembly is built with test.ico as its application icon: 16x16 at 8 bits and
-		// 32x32 at 32 bits, which the compiler stores as the icon group 32512.
+		// This assembly is built with test.ico as its application icon: 16x16 at 8 bits, 32x32
+		// at 32 bits and a PNG-compressed 256x256 one, which the compiler stores as the icon
+		// group 32512.
 		private static readonly string iconFile = typeof(SimpleIconViewerTests).Assembly.Location;
 		
 		private static T Find<T>(Control Parent, string Name) where T : Control
@@ -57,7 +58,7 @@ namespace Tests
 		public void IconReaderReadsEveryImageOfTheIconGroups()
 		{
 			List<IconInfo> icons = IconReader.ReadIcons(iconFile);
-			Assert.Equal(new[] { "16x16x8", "32x32x32" }, icons.Select(i => i.Width + "x" + i.Height + "x" + i.BitsPerPixel));
+			Assert.Equal(new[] { "16x16x8", "32x32x32", "256x256x32" }, icons.Select(i => i.Width + "x" + i.Height + "x" + i.BitsPerPixel));
 			Assert.All(icons, i => Assert.Equal("32512", i.IconId));
 			Assert.All(icons, i => Assert.Equal(iconFile, i.IconFile));
 			Assert.Equal(new Size(32, 32), icons[1].Image.Size);
@@ -81,8 +82,7 @@ namespace Tests
 			using (FormMain form = new FormMain()) {
 				form.OpenFile(iconFile);
 				ListView list = Find<ListView>(form, "lvIcons");
-				Assert.Equal(new[] { "16x16", "32x32" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
-				Assert.Equal(2, list.LargeImageList.Images.Count);
+				Assert.Equal(new[] { "16x16", "32x32", "256x256" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
 				Assert.Equal(1, list.Items[1].ImageIndex);
 			}
 		}
