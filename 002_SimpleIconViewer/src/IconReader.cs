@@ -102,7 +102,7 @@ namespace IconTools
 		/// Makes an .ico file of one image and draws it, or returns null when it cannot be
 		/// drawn (such as a PNG-compressed image where the platform does not read them).
 		/// </summary>
-		private static Image DrawImage(byte[] Dir, int Entry, byte[] Image)
+		private static Image DrawImage(byte[] Dir, int Entry, byte[] ImageData)
 		{
 			try {
 				using (MemoryStream ms = new MemoryStream()) {
@@ -112,7 +112,7 @@ namespace IconTools
 					writer.Write((short)1);
 					writer.Write(Dir, Entry, 12);
 					writer.Write(22);
-					writer.Write(Image);
+					writer.Write(ImageData);
 					ms.Position = 0;
 					using (Icon icon = new Icon(ms))
 						return icon.ToBitmap();
