@@ -266,10 +266,10 @@ namespace ConfigFiles
             State = thisForm.WindowState;
             if (thisForm.WindowState == FormWindowState.Normal)
             {
-                Left = thisForm.Left;
-                Top = thisForm.Top;
-                Width = thisForm.Width;
-                Height = thisForm.Height;
+                Left = thisForm.DesktopBounds.Left;
+                Top = thisForm.DesktopBounds.Top;
+                Width = thisForm.DesktopBounds.Width;
+                Height = thisForm.DesktopBounds.Height;
             }
             OnChange(EventArgs.Empty);
         }
