@@ -286,7 +286,7 @@ namespace ConfigFiles
 
         private void OnChange(EventArgs e)
         {
-            if (Change != null) Change((object)this, e);
+            if (Change != null) Change(this, e);
         }
         public void SaveData(XmlWriter Xml)
         {
