@@ -119,25 +119,25 @@ namespace ConfigFiles
         }
         public void AddForm(Form Form)
         {
-            foreach (FormData fd1 in forms)
+            foreach (FormData existing in forms)
             {
-                if (fd1.Name == Form.Name)
+                if (existing.Name == Form.Name)
                 {
-                    fd1.Form = Form;
+                    existing.Form = Form;
                     return;
                 }
             }
 
-            FormData fd2 = new FormData();
-            fd2.Name = Form.Name;
-            fd2.Left = Form.DesktopBounds.Left;
-            fd2.Top = Form.DesktopBounds.Top;
-            fd2.Width = Form.DesktopBounds.Width;
-            fd2.Height = Form.DesktopBounds.Height;
-            fd2.State = Form.WindowState;
-            fd2.Form = Form;
-            fd2.Change += new EventHandler(FormData_Change);
-            forms.Add(fd2);
+            FormData fd = new FormData();
+            fd.Name = Form.Name;
+            fd.Left = Form.DesktopBounds.Left;
+            fd.Top = Form.DesktopBounds.Top;
+            fd.Width = Form.DesktopBounds.Width;
+            fd.Height = Form.DesktopBounds.Height;
+            fd.State = Form.WindowState;
+            fd.Form = Form;
+            fd.Change += new EventHandler(FormData_Change);
+            forms.Add(fd);
         }
 
         public string GetOption(string Name, string DefaultValue)
