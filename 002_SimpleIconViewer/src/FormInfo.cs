@@ -32,16 +32,16 @@ namespace SimpleIconViewer
 		/// </summary>
 		private string GetPixelsTitle(int Value)
 		{
-			int n = Value % 100;
-			int n2 = Value % 10;
+			int lastTwoDigits = Value % 100;
+			int lastDigit = Value % 10;
 
-			if (n > 10 && n < 20)
+			if (lastTwoDigits > 10 && lastTwoDigits < 20)
 				return "пикселей";
 			
-			if (n2 > 1 && n2 < 5)
+			if (lastDigit > 1 && lastDigit < 5)
 				return "пикселя";
 			
-			if (n2 == 1)
+			if (lastDigit == 1)
 				return "пиксель";
 			
 			return "пикселей";
@@ -53,9 +53,9 @@ namespace SimpleIconViewer
 			lbResourceId.Text = info.IconId;
 			lbHeight.Text = info.Height.ToString() + " " + GetPixelsTitle(info.Height);
 			lbWidth.Text = info.Width.ToString() + " " + GetPixelsTitle(info.Width);
-			int nd = info.BitsPerPixel;
-			lbColorDepth.Text = nd.ToString();
-			if ((nd <= 10 || nd >= 20) && nd % 10 > 1 && nd % 10 < 5)
+			int depth = info.BitsPerPixel;
+			lbColorDepth.Text = depth.ToString();
+			if ((depth <= 10 || depth >= 20) && depth % 10 > 1 && depth % 10 < 5)
 				lbColorDepth.Text += " бита на пиксель";
 			else
 				lbColorDepth.Text += " бит на пиксель";
